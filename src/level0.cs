@@ -1,0 +1,56 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+using System.Collections;
+
+/// <summary>
+/// Pointer enter enlarges the button and loads scene 0; playis blocks repeat entries until exit has
+/// reset it.
+/// </summary>
+public class level0 : MonoBehaviour , IPointerEnterHandler, IPointerExitHandler 
+{
+	private bool playis;
+	private Vector3 originalScale;
+
+
+	void Start()
+	{
+		playis = false;
+		originalScale = gameObject.transform.localScale;
+	}
+
+
+	void Update () {	
+	}
+
+	public void OnPointerEnter (PointerEventData eventData)
+	{
+		if (!playis) {
+			playis = true;
+			// Example: scale (1,1,1) grows to (1.5,1.5,1).
+			iTween.ScaleTo(gameObject,new Vector3(originalScale.x+0.5f,originalScale.y+0.5f,1),0.5f);
+			Debug.Log("Touch");
+
+			Application.LoadLevel(0);
+		}
+
+
+	}
+
+	public void OnPointerExit(PointerEventData eventData)
+	{
+		if (playis) {
+
+			iTween.ScaleTo (gameObject, originalScale, 0.9f);
+			StartCoroutine (MyCoroutine ());
+		}
+	}
+
+	IEnumerator MyCoroutine() 
+	{
+		
+		yield return 0.3f;
+		playis = false;
+	}
+
+
+}

@@ -1,0 +1,52 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+using System.Collections;
+
+/// <summary>
+/// Pointer enter enlarges the button and loads scene 1; playis stays set until exit runs the reset
+/// coroutine.
+/// </summary>
+public class transition : MonoBehaviour , IPointerEnterHandler, IPointerExitHandler 
+{
+	private bool playis;
+	private Vector3 originalScale;
+
+
+	void Start()
+	{
+		playis = false;
+		originalScale = gameObject.transform.localScale;
+	}
+
+
+	void Update () {	
+	}
+
+	public void OnPointerEnter (PointerEventData eventData)
+	{
+		if (!playis) {
+			playis = true;
+			// z is fixed at 1: (2,2,1) becomes (2.5,2.5,1).
+			iTween.ScaleTo(gameObject,new Vector3(originalScale.x+0.5f,originalScale.y+0.5f,1),0.5f);
+			Debug.Log("Touch");
+
+			Application.LoadLevel(1);
+		}
+
+	}
+
+	public void OnPointerExit(PointerEventData eventData)
+	{
+		if (playis) {
+			
+			iTween.ScaleTo (gameObject, originalScale, 0.9f);
+			StartCoroutine (MyCoroutine ());
+		}
+	}
+
+	IEnumerator MyCoroutine() 
+	{
+		yield return 0.3f;
+		playis = false;
+	}
+}

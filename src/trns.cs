@@ -1,0 +1,51 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+using System.Collections;
+
+/// <summary>
+/// Same enter/exit pattern, loading scene 2; exit only acts after an enter has set playis.
+/// </summary>
+public class trns : MonoBehaviour , IPointerEnterHandler, IPointerExitHandler 
+{
+	private bool playis;
+	private Vector3 originalScale;
+
+
+	void Start()
+	{
+		playis = false;
+		// Captured once, so repeated enter/exit cycles never compound the 0.5 growth.
+		originalScale = gameObject.transform.localScale;
+	}
+
+
+	void Update () {	
+	}
+
+	public void OnPointerEnter (PointerEventData eventData)
+	{
+		if (!playis) {
+			playis = true;
+			iTween.ScaleTo(gameObject,new Vector3(originalScale.x+0.5f,originalScale.y+0.5f,1),0.5f);
+			Debug.Log("Touch");
+
+			Application.LoadLevel(2);
+		}
+
+	}
+
+	public void OnPointerExit(PointerEventData eventData)
+	{
+		if (playis) {
+			
+			iTween.ScaleTo (gameObject, originalScale, 0.9f);
+			StartCoroutine (MyCoroutine ());
+		}
+	}
+
+	IEnumerator MyCoroutine() 
+	{
+		yield return 0.3f;
+		playis = false;
+	}
+}
