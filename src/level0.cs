@@ -48,7 +48,7 @@ public class level0 : MonoBehaviour , IPointerEnterHandler, IPointerExitHandler
 	IEnumerator MyCoroutine() 
 	{
 		
-		yield return 0.3f;
+		yield return new WaitForSeconds (0.3f);
 		playis = false;
 	}
 

@@ -46,7 +46,7 @@ public class transition : MonoBehaviour , IPointerEnterHandler, IPointerExitHand
 
 	IEnumerator MyCoroutine() 
 	{
-		yield return 0.3f;
+		yield return new WaitForSeconds (0.3f);
 		playis = false;
 	}
 }

@@ -45,7 +45,7 @@ public class trns : MonoBehaviour , IPointerEnterHandler, IPointerExitHandler
 
 	IEnumerator MyCoroutine() 
 	{
-		yield return 0.3f;
+		yield return new WaitForSeconds (0.3f);
 		playis = false;
 	}
 }

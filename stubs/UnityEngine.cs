@@ -44,7 +44,7 @@ namespace UnityEngine
 
 		public GameObject gameObject { get; internal set; }
 
-		// Runs the routine to its first yield at once; Step resumes it once a frame.
+		// Runs the routine to its first yield at once; Step resumes it once a frame, or once its WaitForSeconds has passed.
 		public void StartCoroutine (IEnumerator routine)
 		{
 			if (routine.MoveNext ())
@@ -56,9 +56,22 @@ namespace UnityEngine
 		{
 			Time.deltaTime = deltaTime;
 			foreach (IEnumerator routine in running.ToArray ()) {
+				if (routine.Current is WaitForSeconds wait && (wait.left -= deltaTime) > 0)
+					continue;
 				if (!routine.MoveNext ())
 					running.Remove (routine);
 			}
+		}
+	}
+
+	// Yielded by a coroutine to be resumed on the first frame after the given seconds.
+	public sealed class WaitForSeconds
+	{
+		internal float left;
+
+		public WaitForSeconds (float seconds)
+		{
+			left = seconds;
 		}
 	}
 

@@ -38,12 +38,15 @@ public class ButtonTests
 		Assert.Equal (level, Application.loadedLevel);
 
 		((IPointerExitHandler)handler).OnPointerExit (new PointerEventData ());
+		MonoBehaviour.Step (1f / 16);
+		((IPointerEnterHandler)handler).OnPointerEnter (new PointerEventData ());
+		Assert.Equal (1, Loads (log));
 		Run (0.9f);
 		Assert.Equal (new Vector3 (2, 3, 4), button.transform.localScale);
 	}
 
 	[Fact]
-	public void EnterLoadsOnceUntilExitHasRunAFrame ()
+	public void EnterLoadsOnceUntilExitHasWaited ()
 	{
 		var log = new StringWriter ();
 		Console.SetOut (log);
@@ -62,7 +65,7 @@ public class ButtonTests
 		script.OnPointerExit (new PointerEventData ());
 		script.OnPointerEnter (new PointerEventData ());
 		Assert.Equal (1, Loads (log));
-		MonoBehaviour.Step (1f / 16);
+		Run (0.3f);
 		script.OnPointerEnter (new PointerEventData ());
 		Assert.Equal (2, Loads (log));
 	}
