@@ -3,18 +3,18 @@ using UnityEngine.EventSystems;
 using System.Collections;
 
 /// <summary>
-/// Pointer enter enlarges the button and loads scene 0; playis blocks repeat entries until exit has
+/// Pointer enter enlarges the button and loads scene 0; touched blocks repeat entries until exit has
 /// reset it.
 /// </summary>
 public class level0 : MonoBehaviour , IPointerEnterHandler, IPointerExitHandler 
 {
-	private bool playis;
+	private bool touched;
 	private Vector3 originalScale;
 
 
 	void Start()
 	{
-		playis = false;
+		touched = false;
 		originalScale = gameObject.transform.localScale;
 	}
 
@@ -24,8 +24,8 @@ public class level0 : MonoBehaviour , IPointerEnterHandler, IPointerExitHandler
 
 	public void OnPointerEnter (PointerEventData eventData)
 	{
-		if (!playis) {
-			playis = true;
+		if (!touched) {
+			touched = true;
 			// Example: scale (1,1,1) grows to (1.5,1.5,1).
 			iTween.ScaleTo(gameObject,new Vector3(originalScale.x+0.5f,originalScale.y+0.5f,1),0.5f);
 			Debug.Log("Touch");
@@ -38,7 +38,7 @@ public class level0 : MonoBehaviour , IPointerEnterHandler, IPointerExitHandler
 
 	public void OnPointerExit(PointerEventData eventData)
 	{
-		if (playis) {
+		if (touched) {
 
 			iTween.ScaleTo (gameObject, originalScale, 0.9f);
 			StartCoroutine (MyCoroutine ());
@@ -49,7 +49,7 @@ public class level0 : MonoBehaviour , IPointerEnterHandler, IPointerExitHandler
 	{
 		
 		yield return new WaitForSeconds (0.3f);
-		playis = false;
+		touched = false;
 	}
 
 

@@ -3,18 +3,18 @@ using UnityEngine.EventSystems;
 using System.Collections;
 
 /// <summary>
-/// Pointer enter enlarges the button and loads scene 1; playis stays set until exit runs the reset
+/// Pointer enter enlarges the button and loads scene 1; touched stays set until exit runs the reset
 /// coroutine.
 /// </summary>
 public class transition : MonoBehaviour , IPointerEnterHandler, IPointerExitHandler 
 {
-	private bool playis;
+	private bool touched;
 	private Vector3 originalScale;
 
 
 	void Start()
 	{
-		playis = false;
+		touched = false;
 		originalScale = gameObject.transform.localScale;
 	}
 
@@ -24,8 +24,8 @@ public class transition : MonoBehaviour , IPointerEnterHandler, IPointerExitHand
 
 	public void OnPointerEnter (PointerEventData eventData)
 	{
-		if (!playis) {
-			playis = true;
+		if (!touched) {
+			touched = true;
 			// z is fixed at 1: (2,2,1) becomes (2.5,2.5,1).
 			iTween.ScaleTo(gameObject,new Vector3(originalScale.x+0.5f,originalScale.y+0.5f,1),0.5f);
 			Debug.Log("Touch");
@@ -37,7 +37,7 @@ public class transition : MonoBehaviour , IPointerEnterHandler, IPointerExitHand
 
 	public void OnPointerExit(PointerEventData eventData)
 	{
-		if (playis) {
+		if (touched) {
 			
 			iTween.ScaleTo (gameObject, originalScale, 0.9f);
 			StartCoroutine (MyCoroutine ());
@@ -47,6 +47,6 @@ public class transition : MonoBehaviour , IPointerEnterHandler, IPointerExitHand
 	IEnumerator MyCoroutine() 
 	{
 		yield return new WaitForSeconds (0.3f);
-		playis = false;
+		touched = false;
 	}
 }

@@ -3,17 +3,17 @@ using UnityEngine.EventSystems;
 using System.Collections;
 
 /// <summary>
-/// Same enter/exit pattern, loading scene 2; exit only acts after an enter has set playis.
+/// Same enter/exit pattern, loading scene 2; exit only acts after an enter has set touched.
 /// </summary>
 public class trns : MonoBehaviour , IPointerEnterHandler, IPointerExitHandler 
 {
-	private bool playis;
+	private bool touched;
 	private Vector3 originalScale;
 
 
 	void Start()
 	{
-		playis = false;
+		touched = false;
 		// Captured once, so repeated enter/exit cycles never compound the 0.5 growth.
 		originalScale = gameObject.transform.localScale;
 	}
@@ -24,8 +24,8 @@ public class trns : MonoBehaviour , IPointerEnterHandler, IPointerExitHandler
 
 	public void OnPointerEnter (PointerEventData eventData)
 	{
-		if (!playis) {
-			playis = true;
+		if (!touched) {
+			touched = true;
 			iTween.ScaleTo(gameObject,new Vector3(originalScale.x+0.5f,originalScale.y+0.5f,1),0.5f);
 			Debug.Log("Touch");
 
@@ -36,7 +36,7 @@ public class trns : MonoBehaviour , IPointerEnterHandler, IPointerExitHandler
 
 	public void OnPointerExit(PointerEventData eventData)
 	{
-		if (playis) {
+		if (touched) {
 			
 			iTween.ScaleTo (gameObject, originalScale, 0.9f);
 			StartCoroutine (MyCoroutine ());
@@ -46,6 +46,6 @@ public class trns : MonoBehaviour , IPointerEnterHandler, IPointerExitHandler
 	IEnumerator MyCoroutine() 
 	{
 		yield return new WaitForSeconds (0.3f);
-		playis = false;
+		touched = false;
 	}
 }
